@@ -6,25 +6,25 @@ namespace AxSCRIBBLELib
         private AxImageViewerEventMulticaster eventMulticaster;
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
-        private System.EventHandler a;
-        private System.EventHandler b;
-        private _DImageViewerEvents_MouseMoveEventHandler c;
-        private _DImageViewerEvents_MouseDownEventHandler d;
-        private _DImageViewerEvents_MouseUpEventHandler f;
-        private _DImageViewerEvents_KeyDownEventHandler g;
-        private _DImageViewerEvents_KeyUpEventHandler h;
-        private _DImageViewerEvents_KeyPressEventHandler i;
-        private _DImageViewerEvents_SelectionRectDrawnEventHandler j;
-        private _DImageViewerEvents_OCRRecognizedEventHandler k;
-        private _DImageViewerEvents_DICOMPlayingEventHandler l;
-        private _DImageViewerEvents_OCRPDFAEventHandler m;
-        private System.EventHandler n;
-        private _DImageViewerEvents_OCRPDFATextFileEventHandler o;
-        private _DImageViewerEvents_OCRPDAFileCompletedEventHandler p;
-        private _DImageViewerEvents_OnMouseWheelEventHandler q;
-        private System.EventHandler r;
-        private System.EventHandler s;
-        private System.EventHandler t;
+        private System.EventHandler clickEvent;
+        private System.EventHandler dblClick;
+        private _DImageViewerEvents_MouseMoveEventHandler mouseMoveEvent;
+        private _DImageViewerEvents_MouseDownEventHandler mouseDownEvent;
+        private _DImageViewerEvents_MouseUpEventHandler mouseUpEvent;
+        private _DImageViewerEvents_KeyDownEventHandler keyDownEvent;
+        private _DImageViewerEvents_KeyUpEventHandler keyUpEvent;
+        private _DImageViewerEvents_KeyPressEventHandler keyPressEvent;
+        private _DImageViewerEvents_SelectionRectDrawnEventHandler selectionRectDrawn;
+        private _DImageViewerEvents_OCRRecognizedEventHandler ocrRecognized;
+        private _DImageViewerEvents_DICOMPlayingEventHandler dicomPlaying;
+        private _DImageViewerEvents_OCRPDFAEventHandler ocrPDFA;
+        private System.EventHandler loadImageFromURLCompleted;
+        private _DImageViewerEvents_OCRPDFATextFileEventHandler ocrPDFATextFile;
+        private _DImageViewerEvents_OCRPDAFileCompletedEventHandler ocrPDAFileCompleted;
+        private _DImageViewerEvents_OnMouseWheelEventHandler onMouseWheel;
+        private System.EventHandler mMouseButtonDblClk;
+        private System.EventHandler mMouseButtonDown;
+        private System.EventHandler mMouseButtonUp;
 
         // The real control's CLSID is not known here; this is the GUID on the stand-in
         // SCRIBBLELib.ImageViewerClass.
@@ -74,153 +74,153 @@ namespace AxSCRIBBLELib
 
         internal void RaiseOnClickEvent(object sender, System.EventArgs e)
         {
-            if ((this.a != null))
+            if ((this.clickEvent != null))
             {
-                this.a(sender, e);
+                this.clickEvent(sender, e);
             }
         }
 
         internal void RaiseOnDblClick(object sender, System.EventArgs e)
         {
-            if ((this.b != null))
+            if ((this.dblClick != null))
             {
-                this.b(sender, e);
+                this.dblClick(sender, e);
             }
         }
 
         internal void RaiseOnMouseMoveEvent(object sender, _DImageViewerEvents_MouseMoveEvent e)
         {
-            if ((this.c != null))
+            if ((this.mouseMoveEvent != null))
             {
-                this.c(sender, e);
+                this.mouseMoveEvent(sender, e);
             }
         }
 
         internal void RaiseOnMouseDownEvent(object sender, _DImageViewerEvents_MouseDownEvent e)
         {
-            if ((this.d != null))
+            if ((this.mouseDownEvent != null))
             {
-                this.d(sender, e);
+                this.mouseDownEvent(sender, e);
             }
         }
 
         internal void RaiseOnMouseUpEvent(object sender, _DImageViewerEvents_MouseUpEvent e)
         {
-            if ((this.f != null))
+            if ((this.mouseUpEvent != null))
             {
-                this.f(sender, e);
+                this.mouseUpEvent(sender, e);
             }
         }
 
         internal void RaiseOnKeyDownEvent(object sender, _DImageViewerEvents_KeyDownEvent e)
         {
-            if ((this.g != null))
+            if ((this.keyDownEvent != null))
             {
-                this.g(sender, e);
+                this.keyDownEvent(sender, e);
             }
         }
 
         internal void RaiseOnKeyUpEvent(object sender, _DImageViewerEvents_KeyUpEvent e)
         {
-            if ((this.h != null))
+            if ((this.keyUpEvent != null))
             {
-                this.h(sender, e);
+                this.keyUpEvent(sender, e);
             }
         }
 
         internal void RaiseOnKeyPressEvent(object sender, _DImageViewerEvents_KeyPressEvent e)
         {
-            if ((this.i != null))
+            if ((this.keyPressEvent != null))
             {
-                this.i(sender, e);
+                this.keyPressEvent(sender, e);
             }
         }
 
         internal void RaiseOnSelectionRectDrawn(object sender, _DImageViewerEvents_SelectionRectDrawnEvent e)
         {
-            if ((this.j != null))
+            if ((this.selectionRectDrawn != null))
             {
-                this.j(sender, e);
+                this.selectionRectDrawn(sender, e);
             }
         }
 
         internal void RaiseOnOCRRecognized(object sender, _DImageViewerEvents_OCRRecognizedEvent e)
         {
-            if ((this.k != null))
+            if ((this.ocrRecognized != null))
             {
-                this.k(sender, e);
+                this.ocrRecognized(sender, e);
             }
         }
 
         internal void RaiseOnDICOMPlaying(object sender, _DImageViewerEvents_DICOMPlayingEvent e)
         {
-            if ((this.l != null))
+            if ((this.dicomPlaying != null))
             {
-                this.l(sender, e);
+                this.dicomPlaying(sender, e);
             }
         }
 
         internal void RaiseOnOCRPDFA(object sender, _DImageViewerEvents_OCRPDFAEvent e)
         {
-            if ((this.m != null))
+            if ((this.ocrPDFA != null))
             {
-                this.m(sender, e);
+                this.ocrPDFA(sender, e);
             }
         }
 
         internal void RaiseOnLoadImageFromURLCompleted(object sender, System.EventArgs e)
         {
-            if ((this.n != null))
+            if ((this.loadImageFromURLCompleted != null))
             {
-                this.n(sender, e);
+                this.loadImageFromURLCompleted(sender, e);
             }
         }
 
         internal void RaiseOnOCRPDFATextFile(object sender, _DImageViewerEvents_OCRPDFATextFileEvent e)
         {
-            if ((this.o != null))
+            if ((this.ocrPDFATextFile != null))
             {
-                this.o(sender, e);
+                this.ocrPDFATextFile(sender, e);
             }
         }
 
         internal void RaiseOnOCRPDAFileCompleted(object sender, _DImageViewerEvents_OCRPDAFileCompletedEvent e)
         {
-            if ((this.p != null))
+            if ((this.ocrPDAFileCompleted != null))
             {
-                this.p(sender, e);
+                this.ocrPDAFileCompleted(sender, e);
             }
         }
 
         internal void RaiseOnOnMouseWheel(object sender, _DImageViewerEvents_OnMouseWheelEvent e)
         {
-            if ((this.q != null))
+            if ((this.onMouseWheel != null))
             {
-                this.q(sender, e);
+                this.onMouseWheel(sender, e);
             }
         }
 
         internal void RaiseOnMMouseButtonDblClk(object sender, System.EventArgs e)
         {
-            if ((this.r != null))
+            if ((this.mMouseButtonDblClk != null))
             {
-                this.r(sender, e);
+                this.mMouseButtonDblClk(sender, e);
             }
         }
 
         internal void RaiseOnMMouseButtonDown(object sender, System.EventArgs e)
         {
-            if ((this.s != null))
+            if ((this.mMouseButtonDown != null))
             {
-                this.s(sender, e);
+                this.mMouseButtonDown(sender, e);
             }
         }
 
         internal void RaiseOnMMouseButtonUp(object sender, System.EventArgs e)
         {
-            if ((this.t != null))
+            if ((this.mMouseButtonUp != null))
             {
-                this.t(sender, e);
+                this.mMouseButtonUp(sender, e);
             }
         }
     }

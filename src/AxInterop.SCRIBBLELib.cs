@@ -11,13 +11,13 @@ namespace AxSCRIBBLELib
         {
             // Subscribing adds to the delegate, so the same handler added twice runs twice per
             // event and needs two removals; removing a handler that was never added does nothing.
-            add { this.a += value; }
-            remove { this.a -= value; }
+            add { this.clickEvent += value; }
+            remove { this.clickEvent -= value; }
         }
         public event System.EventHandler DblClick
         {
-            add { this.b += value; }
-            remove { this.b -= value; }
+            add { this.dblClick += value; }
+            remove { this.dblClick -= value; }
         }
         /// <summary>
         /// The mouse and key events take the control's own handler types, not the Windows Forms
@@ -26,73 +26,73 @@ namespace AxSCRIBBLELib
         /// </summary>
         public event _DImageViewerEvents_MouseMoveEventHandler MouseMoveEvent
         {
-            add { this.c += value; }
-            remove { this.c -= value; }
+            add { this.mouseMoveEvent += value; }
+            remove { this.mouseMoveEvent -= value; }
         }
         public event _DImageViewerEvents_MouseDownEventHandler MouseDownEvent
         {
-            add { this.d += value; }
-            remove { this.d -= value; }
+            add { this.mouseDownEvent += value; }
+            remove { this.mouseDownEvent -= value; }
         }
         public event _DImageViewerEvents_MouseUpEventHandler MouseUpEvent
         {
-            add { this.f += value; }
-            remove { this.f -= value; }
+            add { this.mouseUpEvent += value; }
+            remove { this.mouseUpEvent -= value; }
         }
         public event _DImageViewerEvents_KeyDownEventHandler KeyDownEvent
         {
-            add { this.g += value; }
-            remove { this.g -= value; }
+            add { this.keyDownEvent += value; }
+            remove { this.keyDownEvent -= value; }
         }
         public event _DImageViewerEvents_KeyUpEventHandler KeyUpEvent
         {
-            add { this.h += value; }
-            remove { this.h -= value; }
+            add { this.keyUpEvent += value; }
+            remove { this.keyUpEvent -= value; }
         }
         public event _DImageViewerEvents_KeyPressEventHandler KeyPressEvent
         {
-            add { this.i += value; }
-            remove { this.i -= value; }
+            add { this.keyPressEvent += value; }
+            remove { this.keyPressEvent -= value; }
         }
         public event _DImageViewerEvents_SelectionRectDrawnEventHandler SelectionRectDrawn
         {
-            add { this.j += value; }
-            remove { this.j -= value; }
+            add { this.selectionRectDrawn += value; }
+            remove { this.selectionRectDrawn -= value; }
         }
         public event _DImageViewerEvents_OCRRecognizedEventHandler OCRRecognized
         {
-            add { this.k += value; }
-            remove { this.k -= value; }
+            add { this.ocrRecognized += value; }
+            remove { this.ocrRecognized -= value; }
         }
         public event _DImageViewerEvents_DICOMPlayingEventHandler DICOMPlaying
         {
-            add { this.l += value; }
-            remove { this.l -= value; }
+            add { this.dicomPlaying += value; }
+            remove { this.dicomPlaying -= value; }
         }
         public event _DImageViewerEvents_OCRPDFAEventHandler OCRPDFA
         {
-            add { this.m += value; }
-            remove { this.m -= value; }
+            add { this.ocrPDFA += value; }
+            remove { this.ocrPDFA -= value; }
         }
         public event System.EventHandler LoadImageFromURLCompleted
         {
-            add { this.n += value; }
-            remove { this.n -= value; }
+            add { this.loadImageFromURLCompleted += value; }
+            remove { this.loadImageFromURLCompleted -= value; }
         }
         public event _DImageViewerEvents_OCRPDFATextFileEventHandler OCRPDFATextFile
         {
-            add { this.o += value; }
-            remove { this.o -= value; }
+            add { this.ocrPDFATextFile += value; }
+            remove { this.ocrPDFATextFile -= value; }
         }
         public event _DImageViewerEvents_OCRPDAFileCompletedEventHandler OCRPDAFileCompleted
         {
-            add { this.p += value; }
-            remove { this.p -= value; }
+            add { this.ocrPDAFileCompleted += value; }
+            remove { this.ocrPDAFileCompleted -= value; }
         }
         public event _DImageViewerEvents_OnMouseWheelEventHandler OnMouseWheel
         {
-            add { this.q += value; }
-            remove { this.q -= value; }
+            add { this.onMouseWheel += value; }
+            remove { this.onMouseWheel -= value; }
         }
         /// <summary>
         /// These three events use plain EventHandler, so handlers receive no position or button
@@ -100,18 +100,18 @@ namespace AxSCRIBBLELib
         /// </summary>
         public event System.EventHandler MMouseButtonDblClk
         {
-            add { this.r += value; }
-            remove { this.r -= value; }
+            add { this.mMouseButtonDblClk += value; }
+            remove { this.mMouseButtonDblClk -= value; }
         }
         public event System.EventHandler MMouseButtonDown
         {
-            add { this.s += value; }
-            remove { this.s -= value; }
+            add { this.mMouseButtonDown += value; }
+            remove { this.mMouseButtonDown -= value; }
         }
         public event System.EventHandler MMouseButtonUp
         {
-            add { this.t += value; }
-            remove { this.t -= value; }
+            add { this.mMouseButtonUp += value; }
+            remove { this.mMouseButtonUp -= value; }
         }
 
         /// <summary>
