@@ -200,116 +200,97 @@ namespace AxSCRIBBLELib
 
         public virtual void Click()
         {
-            System.EventArgs clickEvent = new System.EventArgs();
-            this.parent.RaiseOnClickEvent(this.parent, clickEvent);
+            this.parent.RaiseOnClickEvent(this.parent, new System.EventArgs());
         }
 
         public virtual void DblClick()
         {
-            System.EventArgs dblclickEvent = new System.EventArgs();
-            this.parent.RaiseOnDblClick(this.parent, dblclickEvent);
+            this.parent.RaiseOnDblClick(this.parent, new System.EventArgs());
         }
 
         public virtual void MouseMove(short button, short shift, int x, int y)
         {
-            _DImageViewerEvents_MouseMoveEvent mousemoveEvent = new _DImageViewerEvents_MouseMoveEvent(button, shift, x, y);
-            this.parent.RaiseOnMouseMoveEvent(this.parent, mousemoveEvent);
+            this.parent.RaiseOnMouseMoveEvent(this.parent, new _DImageViewerEvents_MouseMoveEvent(button, shift, x, y));
         }
 
         public virtual void MouseDown(short button, short shift, int x, int y)
         {
-            _DImageViewerEvents_MouseDownEvent mousedownEvent = new _DImageViewerEvents_MouseDownEvent(button, shift, x, y);
-            this.parent.RaiseOnMouseDownEvent(this.parent, mousedownEvent);
+            this.parent.RaiseOnMouseDownEvent(this.parent, new _DImageViewerEvents_MouseDownEvent(button, shift, x, y));
         }
 
         public virtual void MouseUp(short button, short shift, int x, int y)
         {
-            _DImageViewerEvents_MouseUpEvent mouseupEvent = new _DImageViewerEvents_MouseUpEvent(button, shift, x, y);
-            this.parent.RaiseOnMouseUpEvent(this.parent, mouseupEvent);
+            this.parent.RaiseOnMouseUpEvent(this.parent, new _DImageViewerEvents_MouseUpEvent(button, shift, x, y));
         }
 
         public virtual void KeyDown(short keyCode, short shift)
         {
-            _DImageViewerEvents_KeyDownEvent keydownEvent = new _DImageViewerEvents_KeyDownEvent(keyCode, shift);
-            this.parent.RaiseOnKeyDownEvent(this.parent, keydownEvent);
+            this.parent.RaiseOnKeyDownEvent(this.parent, new _DImageViewerEvents_KeyDownEvent(keyCode, shift));
         }
 
         public virtual void KeyUp(short keyCode, short shift)
         {
-            _DImageViewerEvents_KeyUpEvent keyupEvent = new _DImageViewerEvents_KeyUpEvent(keyCode, shift);
-            this.parent.RaiseOnKeyUpEvent(this.parent, keyupEvent);
+            this.parent.RaiseOnKeyUpEvent(this.parent, new _DImageViewerEvents_KeyUpEvent(keyCode, shift));
         }
 
         public virtual void KeyPress(short keyAscii)
         {
-            _DImageViewerEvents_KeyPressEvent keypressEvent = new _DImageViewerEvents_KeyPressEvent(keyAscii);
-            this.parent.RaiseOnKeyPressEvent(this.parent, keypressEvent);
+            this.parent.RaiseOnKeyPressEvent(this.parent, new _DImageViewerEvents_KeyPressEvent(keyAscii));
         }
 
         public virtual void SelectionRectDrawn(int x, int y, int width, int height)
         {
-            _DImageViewerEvents_SelectionRectDrawnEvent selectionrectdrawnEvent = new _DImageViewerEvents_SelectionRectDrawnEvent(x, y, width, height);
-            this.parent.RaiseOnSelectionRectDrawn(this.parent, selectionrectdrawnEvent);
+            this.parent.RaiseOnSelectionRectDrawn(this.parent, new _DImageViewerEvents_SelectionRectDrawnEvent(x, y, width, height));
         }
 
         public virtual void OCRRecognized(string text)
         {
-            _DImageViewerEvents_OCRRecognizedEvent ocrrecognizedEvent = new _DImageViewerEvents_OCRRecognizedEvent(text);
-            this.parent.RaiseOnOCRRecognized(this.parent, ocrrecognizedEvent);
+            this.parent.RaiseOnOCRRecognized(this.parent, new _DImageViewerEvents_OCRRecognizedEvent(text));
         }
 
         public virtual void DICOMPlaying(int frameIndex)
         {
-            _DImageViewerEvents_DICOMPlayingEvent dicomplayingEvent = new _DImageViewerEvents_DICOMPlayingEvent(frameIndex);
-            this.parent.RaiseOnDICOMPlaying(this.parent, dicomplayingEvent);
+            this.parent.RaiseOnDICOMPlaying(this.parent, new _DImageViewerEvents_DICOMPlayingEvent(frameIndex));
         }
 
         public virtual void OCRPDFA(short pageNumber)
         {
-            _DImageViewerEvents_OCRPDFAEvent ocrpdfaEvent = new _DImageViewerEvents_OCRPDFAEvent(pageNumber);
-            this.parent.RaiseOnOCRPDFA(this.parent, ocrpdfaEvent);
+            this.parent.RaiseOnOCRPDFA(this.parent, new _DImageViewerEvents_OCRPDFAEvent(pageNumber));
         }
 
         public virtual void LoadImageFromURLCompleted()
         {
-            System.EventArgs loadimagefromurlcompletedEvent = new System.EventArgs();
-            this.parent.RaiseOnLoadImageFromURLCompleted(this.parent, loadimagefromurlcompletedEvent);
+            this.parent.RaiseOnLoadImageFromURLCompleted(this.parent, new System.EventArgs());
         }
 
         public virtual void OCRPDFATextFile(string fileName)
         {
-            _DImageViewerEvents_OCRPDFATextFileEvent ocrpdfatextfileEvent = new _DImageViewerEvents_OCRPDFATextFileEvent(fileName);
-            this.parent.RaiseOnOCRPDFATextFile(this.parent, ocrpdfatextfileEvent);
+            this.parent.RaiseOnOCRPDFATextFile(this.parent, new _DImageViewerEvents_OCRPDFATextFileEvent(fileName));
         }
 
         public virtual void OCRPDAFileCompleted(string fileName)
         {
-            _DImageViewerEvents_OCRPDAFileCompletedEvent ocrpdafilecompletedEvent = new _DImageViewerEvents_OCRPDAFileCompletedEvent(fileName);
-            this.parent.RaiseOnOCRPDAFileCompleted(this.parent, ocrpdafilecompletedEvent);
+            this.parent.RaiseOnOCRPDAFileCompleted(this.parent, new _DImageViewerEvents_OCRPDAFileCompletedEvent(fileName));
         }
 
         public virtual void OnMouseWheel(short delta)
         {
-            _DImageViewerEvents_OnMouseWheelEvent onmousewheelEvent = new _DImageViewerEvents_OnMouseWheelEvent(delta);
-            this.parent.RaiseOnOnMouseWheel(this.parent, onmousewheelEvent);
+            this.parent.RaiseOnOnMouseWheel(this.parent, new _DImageViewerEvents_OnMouseWheelEvent(delta));
         }
 
         public virtual void MMouseButtonDblClk()
         {
-            System.EventArgs mmousebuttondblclkEvent = new System.EventArgs();
-            this.parent.RaiseOnMMouseButtonDblClk(this.parent, mmousebuttondblclkEvent);
+            this.parent.RaiseOnMMouseButtonDblClk(this.parent, new System.EventArgs());
         }
 
         public virtual void MMouseButtonDown()
         {
-            System.EventArgs mmousebuttondownEvent = new System.EventArgs();
-            this.parent.RaiseOnMMouseButtonDown(this.parent, mmousebuttondownEvent);
+            this.parent.RaiseOnMMouseButtonDown(this.parent, new System.EventArgs());
         }
 
         public virtual void MMouseButtonUp()
         {
-            System.EventArgs mmousebuttonupEvent = new System.EventArgs();
-            this.parent.RaiseOnMMouseButtonUp(this.parent, mmousebuttonupEvent);
+            this.parent.RaiseOnMMouseButtonUp(this.parent, new System.EventArgs());
         }
     }
 }
